@@ -25,10 +25,6 @@ namespace DorvoDor
 		/// <param name="a">The ITypedef<tagREGKIND> struct.</param>
 		/// <returns>The result of the conversion.</returns>
 		public static implicit operator tagREGKIND(REGKIND a) { return a.Value; }
-		/// <summary>Performs an implicit conversion from <see cref="PInvoker.Marshal.ITypedef{tagREGKIND}"/> to <see cref="REGKIND"/>.</summary>
-		/// <param name="a">The ITypedef<tagREGKIND> struct.</param>
-		/// <returns>The result of the conversion.</returns>
-		public static implicit operator REGKIND(ITypedef<tagREGKIND> a) { return new REGKIND(a == null ? default : a.Value); }
 		/// <summary>Returns the hash code for this instance.</summary>
 		/// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
 		public override int GetHashCode()
@@ -205,10 +201,6 @@ namespace DorvoDor
 		/// <param name="a">The ITypedef<_SC_ACTION_TYPE> struct.</param>
 		/// <returns>The result of the conversion.</returns>
 		public static implicit operator _SC_ACTION_TYPE(SC_ACTION_TYPE a) { return a.Value; }
-		/// <summary>Performs an implicit conversion from <see cref="PInvoker.Marshal.ITypedef{_SC_ACTION_TYPE}"/> to <see cref="SC_ACTION_TYPE"/>.</summary>
-		/// <param name="a">The ITypedef<_SC_ACTION_TYPE> struct.</param>
-		/// <returns>The result of the conversion.</returns>
-		public static implicit operator SC_ACTION_TYPE(ITypedef<_SC_ACTION_TYPE> a) { return new SC_ACTION_TYPE(a == null ? default : a.Value); }
 		/// <summary>Returns the hash code for this instance.</summary>
 		/// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
 		public override int GetHashCode()
@@ -366,10 +358,6 @@ namespace DorvoDor
 		/// <param name="a">The ITypedef<_SC_STATUS_TYPE> struct.</param>
 		/// <returns>The result of the conversion.</returns>
 		public static implicit operator _SC_STATUS_TYPE(SC_STATUS_TYPE a) { return a.Value; }
-		/// <summary>Performs an implicit conversion from <see cref="PInvoker.Marshal.ITypedef{_SC_STATUS_TYPE}"/> to <see cref="SC_STATUS_TYPE"/>.</summary>
-		/// <param name="a">The ITypedef<_SC_STATUS_TYPE> struct.</param>
-		/// <returns>The result of the conversion.</returns>
-		public static implicit operator SC_STATUS_TYPE(ITypedef<_SC_STATUS_TYPE> a) { return new SC_STATUS_TYPE(a == null ? default : a.Value); }
 		/// <summary>Returns the hash code for this instance.</summary>
 		/// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
 		public override int GetHashCode()
@@ -518,10 +506,6 @@ namespace DorvoDor
 		/// <param name="a">The ITypedef<_SC_ENUM_TYPE> struct.</param>
 		/// <returns>The result of the conversion.</returns>
 		public static implicit operator _SC_ENUM_TYPE(SC_ENUM_TYPE a) { return a.Value; }
-		/// <summary>Performs an implicit conversion from <see cref="PInvoker.Marshal.ITypedef{_SC_ENUM_TYPE}"/> to <see cref="SC_ENUM_TYPE"/>.</summary>
-		/// <param name="a">The ITypedef<_SC_ENUM_TYPE> struct.</param>
-		/// <returns>The result of the conversion.</returns>
-		public static implicit operator SC_ENUM_TYPE(ITypedef<_SC_ENUM_TYPE> a) { return new SC_ENUM_TYPE(a == null ? default : a.Value); }
 		/// <summary>Returns the hash code for this instance.</summary>
 		/// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
 		public override int GetHashCode()
@@ -804,8 +788,7 @@ namespace DorvoDor
 		/// <param name="arraySize">The wanted length of the array</param>
 		public sram_inventory(Int32 arraySize) : base(arraySize) { }
 		/// <summary>
-		/// This wraps an existing pointer object so that conversions from the base type give the
-		/// sealed type. The indexer relies on this.
+		/// This wraps an existing pointer object as the sealed type, sharing its memory.
 		/// </summary>
 		internal sram_inventory(StructPtr<Internal.sram_inventory> other) : base(other) { }
 		/// <summary>Returns an instance into an array of Internal.sram_inventory structs. The return can then be used to access fields or marshal an array of values.</summary>
@@ -819,10 +802,6 @@ namespace DorvoDor
 		/// <param name="value">The Internal.sram_inventory struct instance.</param>
 		/// <returns>The result of the conversion.</returns>
 		public static implicit operator sram_inventory(Internal.sram_inventory value) { return new sram_inventory(value); }
-		/// <summary>Performs an implicit conversion from <see cref="StructPtr{Internal.sram_inventory}"/> to <see cref="sram_inventory"/>.</summary>
-		/// <param name="value">The Internal.sram_inventory struct instance.</param>
-		/// <returns>The result of the conversion.</returns>
-		public static implicit operator sram_inventory(StructPtr<Internal.sram_inventory> value) { return new sram_inventory(value); }
 		/// <summary>Performs an implicit conversion from <see cref="IntPtr"/> to <see cref="sram_inventory"/>.</summary>
 		/// <param name="value">The Internal.sram_inventory struct instance.</param>
 		/// <returns>The result of the conversion.</returns>
