@@ -54,7 +54,7 @@ namespace PInvoker.Marshal
 	internal sealed unsafe class NativeBlock
 	{
 		public readonly IntPtr Pointer;
-		public NativeBlock(int size) { Pointer = (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(size, 1)); }
+		public NativeBlock(int size) { Pointer = (IntPtr)NativeMemory.AllocZeroed((nuint)size); }
 		~NativeBlock() { NativeMemory.Free((void*)Pointer); }
 	}
 	/// <summary>A pointer to bytes: a managed array, or a field inside a struct's memory.</summary>
