@@ -90,7 +90,7 @@ namespace PInvoker.Marshal
 	public abstract class StructPtr<T> : IPinnable where T : struct
 	{
 		private static readonly int _size = System.Runtime.InteropServices.Marshal.SizeOf<T>();
-		private IntPtr _pointer;
+		private readonly IntPtr _pointer;
 		/// <summary>What keeps the memory alive; null when the memory is the caller's.</summary>
 		private object _owner;
 		/// <summary>Allocates one zeroed T.</summary>
