@@ -664,10 +664,10 @@ namespace DorvoDor
 			// The pin lives only inside this using block and is released when the block ends. The
 			// native side must not keep the address after the call returns, because the managed
 			// buffer can be moved or freed after that.
-			using (var pThis_Inventory = (Inventory as IPinnable)?.Pin())
+			using (var pThis_Inventory = Inventory?.Pin())
 			{
-				// A null wrapper, or one that is not IPinnable, produces a null pin, so the driver
-				// receives IntPtr.Zero instead of a struct address.
+				// A null wrapper produces a null pin, so the driver receives IntPtr.Zero instead of
+				// a struct address.
 				return teldano_sram_inventory(pThis_Inventory == null ? IntPtr.Zero : ((IPointer)pThis_Inventory).Pointer);
 			}
 		}
@@ -685,16 +685,12 @@ namespace DorvoDor
 		{
 			// Pinning keeps the managed bytes at a fixed address while the native read runs. It is
 			// released before the result reaches the caller.
-			using (var pThis_data = (data as IPinnable)?.Pin())
+			using (var pThis_data = data?.Pin())
 			{
-				// Int32 to Int32 is an identity cast, so the value passed to the driver equals
-				// offset.
-				var tmp_offset = (Int32)offset;
 				// The driver receives only an address and a count, so length is the only bound on
 				// how far it reads or writes. It must not exceed the bytes the wrapper holds from
 				// that address. For example, a 16-byte buffer allows a length of at most 16.
-				return teldano_sram_read(tmp_offset, pThis_data == null ? IntPtr.Zero : ((IPointer)pThis_data).Pointer, length);
-				
+				return teldano_sram_read(offset, pThis_data == null ? IntPtr.Zero : ((IPointer)pThis_data).Pointer, length);
 			}
 		}
 		/// <summary>
@@ -735,13 +731,11 @@ namespace DorvoDor
 		{
 			// Pinning keeps the source bytes at a fixed address for the duration of the native
 			// write. The pin is released when the block ends.
-			using (var pThis_data = (data as IPinnable)?.Pin())
+			using (var pThis_data = data?.Pin())
 			{
-				var tmp_offset = (Int32)offset;
 				// A null data wrapper sends IntPtr.Zero together with the given length. The length
 				// is passed through unchanged and is not checked against the buffer here.
-				return teldano_sram_write(tmp_offset, pThis_data == null ? IntPtr.Zero : ((IPointer)pThis_data).Pointer, length);
-				
+				return teldano_sram_write(offset, pThis_data == null ? IntPtr.Zero : ((IPointer)pThis_data).Pointer, length);
 			}
 		}
 		/// <summary>
