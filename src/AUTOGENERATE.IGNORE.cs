@@ -77,99 +77,99 @@ namespace DorvoDor
 			return ((IConvertible)_value).GetTypeCode();
 		}
  
-		bool IConvertible.ToBoolean(IFormatProvider value1)
+		bool IConvertible.ToBoolean(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToBoolean(value1);
+			return ((IConvertible)_value).ToBoolean(provider);
 		}
  
-		char IConvertible.ToChar(IFormatProvider value1)
+		char IConvertible.ToChar(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToChar(value1);
+			return ((IConvertible)_value).ToChar(provider);
 		}
  
-		sbyte IConvertible.ToSByte(IFormatProvider value1)
+		sbyte IConvertible.ToSByte(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToSByte(value1);
+			return ((IConvertible)_value).ToSByte(provider);
 		}
  
-		byte IConvertible.ToByte(IFormatProvider value1)
+		byte IConvertible.ToByte(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToByte(value1);
+			return ((IConvertible)_value).ToByte(provider);
 		}
  
-		short IConvertible.ToInt16(IFormatProvider value1)
+		short IConvertible.ToInt16(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToInt16(value1);
+			return ((IConvertible)_value).ToInt16(provider);
 		}
  
-		ushort IConvertible.ToUInt16(IFormatProvider value1)
+		ushort IConvertible.ToUInt16(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToUInt16(value1);
+			return ((IConvertible)_value).ToUInt16(provider);
 		}
  
-		int IConvertible.ToInt32(IFormatProvider value1)
+		int IConvertible.ToInt32(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToInt32(value1);
+			return ((IConvertible)_value).ToInt32(provider);
 		}
  
-		uint IConvertible.ToUInt32(IFormatProvider value1)
+		uint IConvertible.ToUInt32(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToUInt32(value1);
+			return ((IConvertible)_value).ToUInt32(provider);
 		}
  
-		long IConvertible.ToInt64(IFormatProvider value1)
+		long IConvertible.ToInt64(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToInt64(value1);
+			return ((IConvertible)_value).ToInt64(provider);
 		}
  
-		ulong IConvertible.ToUInt64(IFormatProvider value1)
+		ulong IConvertible.ToUInt64(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToUInt64(value1);
+			return ((IConvertible)_value).ToUInt64(provider);
 		}
  
-		float IConvertible.ToSingle(IFormatProvider value1)
+		float IConvertible.ToSingle(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToSingle(value1);
+			return ((IConvertible)_value).ToSingle(provider);
 		}
  
-		double IConvertible.ToDouble(IFormatProvider value1)
+		double IConvertible.ToDouble(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToDouble(value1);
+			return ((IConvertible)_value).ToDouble(provider);
 		}
  
-		decimal IConvertible.ToDecimal(IFormatProvider value1)
+		decimal IConvertible.ToDecimal(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToDecimal(value1);
+			return ((IConvertible)_value).ToDecimal(provider);
 		}
  
 		/// <summary>
 		/// Enum conversion to DateTime throws InvalidCastException, and the forwarded call does the
 		/// same.
 		/// </summary>
-		DateTime IConvertible.ToDateTime(IFormatProvider value1)
+		DateTime IConvertible.ToDateTime(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToDateTime(value1);
+			return ((IConvertible)_value).ToDateTime(provider);
 		}
  
-		string IConvertible.ToString(IFormatProvider value1)
+		string IConvertible.ToString(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToString(value1);
+			return ((IConvertible)_value).ToString(provider);
 		}
  
 		/// <summary>
 		/// The target type and provider go straight to the enum's own conversion.
 		/// </summary>
-		object IConvertible.ToType(Type value1, IFormatProvider value2)
+		object IConvertible.ToType(Type conversionType, IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToType(value1, value2);
+			return ((IConvertible)_value).ToType(conversionType, provider);
 		}
 		/// <summary>
 		/// Enum.CompareTo accepts only null (result 1) or a boxed value of the same enum type. A
 		/// boxed wrapper is a different type and makes the call throw ArgumentException.
 		/// </summary>
-		int IComparable.CompareTo(object value1)
+		int IComparable.CompareTo(object obj)
 		{
-			return ((IComparable)_value).CompareTo(value1);
+			return ((IComparable)_value).CompareTo(obj);
 		}
 		/// <summary>
 		/// These fields expose the enum members under the wrapper's name. They are typed as the
@@ -241,93 +241,93 @@ namespace DorvoDor
 			return ((IConvertible)_value).GetTypeCode();
 		}
  
-		bool IConvertible.ToBoolean(IFormatProvider value1)
+		bool IConvertible.ToBoolean(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToBoolean(value1);
+			return ((IConvertible)_value).ToBoolean(provider);
 		}
  
-		char IConvertible.ToChar(IFormatProvider value1)
+		char IConvertible.ToChar(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToChar(value1);
+			return ((IConvertible)_value).ToChar(provider);
 		}
  
-		sbyte IConvertible.ToSByte(IFormatProvider value1)
+		sbyte IConvertible.ToSByte(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToSByte(value1);
+			return ((IConvertible)_value).ToSByte(provider);
 		}
  
-		byte IConvertible.ToByte(IFormatProvider value1)
+		byte IConvertible.ToByte(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToByte(value1);
+			return ((IConvertible)_value).ToByte(provider);
 		}
  
-		short IConvertible.ToInt16(IFormatProvider value1)
+		short IConvertible.ToInt16(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToInt16(value1);
+			return ((IConvertible)_value).ToInt16(provider);
 		}
  
-		ushort IConvertible.ToUInt16(IFormatProvider value1)
+		ushort IConvertible.ToUInt16(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToUInt16(value1);
+			return ((IConvertible)_value).ToUInt16(provider);
 		}
  
-		int IConvertible.ToInt32(IFormatProvider value1)
+		int IConvertible.ToInt32(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToInt32(value1);
+			return ((IConvertible)_value).ToInt32(provider);
 		}
  
-		uint IConvertible.ToUInt32(IFormatProvider value1)
+		uint IConvertible.ToUInt32(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToUInt32(value1);
+			return ((IConvertible)_value).ToUInt32(provider);
 		}
  
-		long IConvertible.ToInt64(IFormatProvider value1)
+		long IConvertible.ToInt64(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToInt64(value1);
+			return ((IConvertible)_value).ToInt64(provider);
 		}
  
-		ulong IConvertible.ToUInt64(IFormatProvider value1)
+		ulong IConvertible.ToUInt64(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToUInt64(value1);
+			return ((IConvertible)_value).ToUInt64(provider);
 		}
  
-		float IConvertible.ToSingle(IFormatProvider value1)
+		float IConvertible.ToSingle(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToSingle(value1);
+			return ((IConvertible)_value).ToSingle(provider);
 		}
  
-		double IConvertible.ToDouble(IFormatProvider value1)
+		double IConvertible.ToDouble(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToDouble(value1);
+			return ((IConvertible)_value).ToDouble(provider);
 		}
  
-		decimal IConvertible.ToDecimal(IFormatProvider value1)
+		decimal IConvertible.ToDecimal(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToDecimal(value1);
+			return ((IConvertible)_value).ToDecimal(provider);
 		}
  
 		/// <summary>
 		/// Enum conversion to DateTime throws InvalidCastException.
 		/// </summary>
-		DateTime IConvertible.ToDateTime(IFormatProvider value1)
+		DateTime IConvertible.ToDateTime(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToDateTime(value1);
+			return ((IConvertible)_value).ToDateTime(provider);
 		}
  
-		string IConvertible.ToString(IFormatProvider value1)
+		string IConvertible.ToString(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToString(value1);
+			return ((IConvertible)_value).ToString(provider);
 		}
  
-		object IConvertible.ToType(Type value1, IFormatProvider value2)
+		object IConvertible.ToType(Type conversionType, IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToType(value1, value2);
+			return ((IConvertible)_value).ToType(conversionType, provider);
 		}
-		int IComparable.CompareTo(object value1)
+		int IComparable.CompareTo(object obj)
 		{
 			// The argument must be null or a boxed value of the same enum. A boxed wrapper throws
 			// ArgumentException.
-			return ((IComparable)_value).CompareTo(value1);
+			return ((IComparable)_value).CompareTo(obj);
 		}
 		/// <summary>No action.</summary>
 		public static readonly _SC_ACTION_TYPE SC_ACTION_NONE = _SC_ACTION_TYPE.SC_ACTION_NONE;
@@ -397,90 +397,90 @@ namespace DorvoDor
 			return ((IConvertible)_value).GetTypeCode();
 		}
  
-		bool IConvertible.ToBoolean(IFormatProvider value1)
+		bool IConvertible.ToBoolean(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToBoolean(value1);
+			return ((IConvertible)_value).ToBoolean(provider);
 		}
  
-		char IConvertible.ToChar(IFormatProvider value1)
+		char IConvertible.ToChar(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToChar(value1);
+			return ((IConvertible)_value).ToChar(provider);
 		}
  
-		sbyte IConvertible.ToSByte(IFormatProvider value1)
+		sbyte IConvertible.ToSByte(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToSByte(value1);
+			return ((IConvertible)_value).ToSByte(provider);
 		}
  
-		byte IConvertible.ToByte(IFormatProvider value1)
+		byte IConvertible.ToByte(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToByte(value1);
+			return ((IConvertible)_value).ToByte(provider);
 		}
  
-		short IConvertible.ToInt16(IFormatProvider value1)
+		short IConvertible.ToInt16(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToInt16(value1);
+			return ((IConvertible)_value).ToInt16(provider);
 		}
  
-		ushort IConvertible.ToUInt16(IFormatProvider value1)
+		ushort IConvertible.ToUInt16(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToUInt16(value1);
+			return ((IConvertible)_value).ToUInt16(provider);
 		}
  
-		int IConvertible.ToInt32(IFormatProvider value1)
+		int IConvertible.ToInt32(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToInt32(value1);
+			return ((IConvertible)_value).ToInt32(provider);
 		}
  
-		uint IConvertible.ToUInt32(IFormatProvider value1)
+		uint IConvertible.ToUInt32(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToUInt32(value1);
+			return ((IConvertible)_value).ToUInt32(provider);
 		}
  
-		long IConvertible.ToInt64(IFormatProvider value1)
+		long IConvertible.ToInt64(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToInt64(value1);
+			return ((IConvertible)_value).ToInt64(provider);
 		}
  
-		ulong IConvertible.ToUInt64(IFormatProvider value1)
+		ulong IConvertible.ToUInt64(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToUInt64(value1);
+			return ((IConvertible)_value).ToUInt64(provider);
 		}
  
-		float IConvertible.ToSingle(IFormatProvider value1)
+		float IConvertible.ToSingle(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToSingle(value1);
+			return ((IConvertible)_value).ToSingle(provider);
 		}
  
-		double IConvertible.ToDouble(IFormatProvider value1)
+		double IConvertible.ToDouble(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToDouble(value1);
+			return ((IConvertible)_value).ToDouble(provider);
 		}
  
-		decimal IConvertible.ToDecimal(IFormatProvider value1)
+		decimal IConvertible.ToDecimal(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToDecimal(value1);
+			return ((IConvertible)_value).ToDecimal(provider);
 		}
  
-		DateTime IConvertible.ToDateTime(IFormatProvider value1)
+		DateTime IConvertible.ToDateTime(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToDateTime(value1);
+			return ((IConvertible)_value).ToDateTime(provider);
 		}
  
-		string IConvertible.ToString(IFormatProvider value1)
+		string IConvertible.ToString(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToString(value1);
+			return ((IConvertible)_value).ToString(provider);
 		}
  
-		object IConvertible.ToType(Type value1, IFormatProvider value2)
+		object IConvertible.ToType(Type conversionType, IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToType(value1, value2);
+			return ((IConvertible)_value).ToType(conversionType, provider);
 		}
-		int IComparable.CompareTo(object value1)
+		int IComparable.CompareTo(object obj)
 		{
 			// The argument must be null or of the same enum type, otherwise ArgumentException is
 			// thrown.
-			return ((IComparable)_value).CompareTo(value1);
+			return ((IComparable)_value).CompareTo(obj);
 		}
 		/// <summary>Return process information.</summary>
 		public static readonly _SC_STATUS_TYPE SC_STATUS_PROCESS_INFO = _SC_STATUS_TYPE.SC_STATUS_PROCESS_INFO;
@@ -545,90 +545,90 @@ namespace DorvoDor
 			return ((IConvertible)_value).GetTypeCode();
 		}
  
-		bool IConvertible.ToBoolean(IFormatProvider value1)
+		bool IConvertible.ToBoolean(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToBoolean(value1);
+			return ((IConvertible)_value).ToBoolean(provider);
 		}
  
-		char IConvertible.ToChar(IFormatProvider value1)
+		char IConvertible.ToChar(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToChar(value1);
+			return ((IConvertible)_value).ToChar(provider);
 		}
  
-		sbyte IConvertible.ToSByte(IFormatProvider value1)
+		sbyte IConvertible.ToSByte(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToSByte(value1);
+			return ((IConvertible)_value).ToSByte(provider);
 		}
  
-		byte IConvertible.ToByte(IFormatProvider value1)
+		byte IConvertible.ToByte(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToByte(value1);
+			return ((IConvertible)_value).ToByte(provider);
 		}
  
-		short IConvertible.ToInt16(IFormatProvider value1)
+		short IConvertible.ToInt16(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToInt16(value1);
+			return ((IConvertible)_value).ToInt16(provider);
 		}
  
-		ushort IConvertible.ToUInt16(IFormatProvider value1)
+		ushort IConvertible.ToUInt16(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToUInt16(value1);
+			return ((IConvertible)_value).ToUInt16(provider);
 		}
  
-		int IConvertible.ToInt32(IFormatProvider value1)
+		int IConvertible.ToInt32(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToInt32(value1);
+			return ((IConvertible)_value).ToInt32(provider);
 		}
  
-		uint IConvertible.ToUInt32(IFormatProvider value1)
+		uint IConvertible.ToUInt32(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToUInt32(value1);
+			return ((IConvertible)_value).ToUInt32(provider);
 		}
  
-		long IConvertible.ToInt64(IFormatProvider value1)
+		long IConvertible.ToInt64(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToInt64(value1);
+			return ((IConvertible)_value).ToInt64(provider);
 		}
  
-		ulong IConvertible.ToUInt64(IFormatProvider value1)
+		ulong IConvertible.ToUInt64(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToUInt64(value1);
+			return ((IConvertible)_value).ToUInt64(provider);
 		}
  
-		float IConvertible.ToSingle(IFormatProvider value1)
+		float IConvertible.ToSingle(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToSingle(value1);
+			return ((IConvertible)_value).ToSingle(provider);
 		}
  
-		double IConvertible.ToDouble(IFormatProvider value1)
+		double IConvertible.ToDouble(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToDouble(value1);
+			return ((IConvertible)_value).ToDouble(provider);
 		}
  
-		decimal IConvertible.ToDecimal(IFormatProvider value1)
+		decimal IConvertible.ToDecimal(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToDecimal(value1);
+			return ((IConvertible)_value).ToDecimal(provider);
 		}
  
-		DateTime IConvertible.ToDateTime(IFormatProvider value1)
+		DateTime IConvertible.ToDateTime(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToDateTime(value1);
+			return ((IConvertible)_value).ToDateTime(provider);
 		}
  
-		string IConvertible.ToString(IFormatProvider value1)
+		string IConvertible.ToString(IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToString(value1);
+			return ((IConvertible)_value).ToString(provider);
 		}
  
-		object IConvertible.ToType(Type value1, IFormatProvider value2)
+		object IConvertible.ToType(Type conversionType, IFormatProvider provider)
 		{
-			return ((IConvertible)_value).ToType(value1, value2);
+			return ((IConvertible)_value).ToType(conversionType, provider);
 		}
-		int IComparable.CompareTo(object value1)
+		int IComparable.CompareTo(object obj)
 		{
 			// The argument must be null or of the same enum type, otherwise ArgumentException is
 			// thrown.
-			return ((IComparable)_value).CompareTo(value1);
+			return ((IComparable)_value).CompareTo(obj);
 		}
 		/// <summary>Return process information.</summary>
 		public static readonly _SC_ENUM_TYPE SC_ENUM_PROCESS_INFO = _SC_ENUM_TYPE.SC_ENUM_PROCESS_INFO;
@@ -664,11 +664,11 @@ namespace DorvoDor
 			// The pin lives only inside this using block and is released when the block ends. The
 			// native side must not keep the address after the call returns, because the managed
 			// buffer can be moved or freed after that.
-			using (var pThis_Inventory = Inventory?.Pin())
+			using (var pin = Inventory?.Pin())
 			{
 				// A null wrapper produces a null pin, so the driver receives IntPtr.Zero instead of
 				// a struct address.
-				return teldano_sram_inventory(pThis_Inventory == null ? IntPtr.Zero : ((IPointer)pThis_Inventory).Pointer);
+				return teldano_sram_inventory(pin == null ? IntPtr.Zero : ((IPointer)pin).Pointer);
 			}
 		}
 		/// <summary>
@@ -685,12 +685,12 @@ namespace DorvoDor
 		{
 			// Pinning keeps the managed bytes at a fixed address while the native read runs. It is
 			// released before the result reaches the caller.
-			using (var pThis_data = data?.Pin())
+			using (var pin = data?.Pin())
 			{
 				// The driver receives only an address and a count, so length is the only bound on
 				// how far it reads or writes. It must not exceed the bytes the wrapper holds from
 				// that address. For example, a 16-byte buffer allows a length of at most 16.
-				return teldano_sram_read(offset, pThis_data == null ? IntPtr.Zero : ((IPointer)pThis_data).Pointer, length);
+				return teldano_sram_read(offset, pin == null ? IntPtr.Zero : ((IPointer)pin).Pointer, length);
 			}
 		}
 		/// <summary>
@@ -731,11 +731,11 @@ namespace DorvoDor
 		{
 			// Pinning keeps the source bytes at a fixed address for the duration of the native
 			// write. The pin is released when the block ends.
-			using (var pThis_data = data?.Pin())
+			using (var pin = data?.Pin())
 			{
 				// A null data wrapper sends IntPtr.Zero together with the given length. The length
 				// is passed through unchanged and is not checked against the buffer here.
-				return teldano_sram_write(offset, pThis_data == null ? IntPtr.Zero : ((IPointer)pThis_data).Pointer, length);
+				return teldano_sram_write(offset, pin == null ? IntPtr.Zero : ((IPointer)pin).Pointer, length);
 			}
 		}
 		/// <summary>
