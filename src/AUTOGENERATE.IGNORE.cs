@@ -18,13 +18,13 @@ namespace DorvoDor
 		/// <summary>Gets the tagREGKIND enum value.</summary>
 		public tagREGKIND Value { get { return _value; } }
 		/// <summary>Performs an implicit conversion from <see cref="tagREGKIND"/> to <see cref="REGKIND"/>.</summary>
-		/// <param name="a">A.</param>
+		/// <param name="value">The enum value.</param>
 		/// <returns>The result of the conversion.</returns>
-		public static implicit operator REGKIND(tagREGKIND a) { return new REGKIND(a); }
+		public static implicit operator REGKIND(tagREGKIND value) { return new REGKIND(value); }
 		/// <summary>Performs an implicit conversion from <see cref="REGKIND"/> to <see cref="tagREGKIND"/>.</summary>
-		/// <param name="a">The ITypedef<tagREGKIND> struct.</param>
+		/// <param name="wrapper">The <see cref="REGKIND"/> wrapper.</param>
 		/// <returns>The result of the conversion.</returns>
-		public static implicit operator tagREGKIND(REGKIND a) { return a.Value; }
+		public static implicit operator tagREGKIND(REGKIND wrapper) { return wrapper.Value; }
 		/// <summary>Returns the hash code for this instance.</summary>
 		/// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
 		public override int GetHashCode()
@@ -194,13 +194,13 @@ namespace DorvoDor
 		/// <summary>Gets the _SC_ACTION_TYPE enum value.</summary>
 		public _SC_ACTION_TYPE Value { get { return _value; } }
 		/// <summary>Performs an implicit conversion from <see cref="_SC_ACTION_TYPE"/> to <see cref="SC_ACTION_TYPE"/>.</summary>
-		/// <param name="a">A.</param>
+		/// <param name="value">The enum value.</param>
 		/// <returns>The result of the conversion.</returns>
-		public static implicit operator SC_ACTION_TYPE(_SC_ACTION_TYPE a) { return new SC_ACTION_TYPE(a); }
+		public static implicit operator SC_ACTION_TYPE(_SC_ACTION_TYPE value) { return new SC_ACTION_TYPE(value); }
 		/// <summary>Performs an implicit conversion from <see cref="SC_ACTION_TYPE"/> to <see cref="_SC_ACTION_TYPE"/>.</summary>
-		/// <param name="a">The ITypedef<_SC_ACTION_TYPE> struct.</param>
+		/// <param name="wrapper">The <see cref="SC_ACTION_TYPE"/> wrapper.</param>
 		/// <returns>The result of the conversion.</returns>
-		public static implicit operator _SC_ACTION_TYPE(SC_ACTION_TYPE a) { return a.Value; }
+		public static implicit operator _SC_ACTION_TYPE(SC_ACTION_TYPE wrapper) { return wrapper.Value; }
 		/// <summary>Returns the hash code for this instance.</summary>
 		/// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
 		public override int GetHashCode()
@@ -351,13 +351,13 @@ namespace DorvoDor
 		/// <summary>Gets the _SC_STATUS_TYPE enum value.</summary>
 		public _SC_STATUS_TYPE Value { get { return _value; } }
 		/// <summary>Performs an implicit conversion from <see cref="_SC_STATUS_TYPE"/> to <see cref="SC_STATUS_TYPE"/>.</summary>
-		/// <param name="a">A.</param>
+		/// <param name="value">The enum value.</param>
 		/// <returns>The result of the conversion.</returns>
-		public static implicit operator SC_STATUS_TYPE(_SC_STATUS_TYPE a) { return new SC_STATUS_TYPE(a); }
+		public static implicit operator SC_STATUS_TYPE(_SC_STATUS_TYPE value) { return new SC_STATUS_TYPE(value); }
 		/// <summary>Performs an implicit conversion from <see cref="SC_STATUS_TYPE"/> to <see cref="_SC_STATUS_TYPE"/>.</summary>
-		/// <param name="a">The ITypedef<_SC_STATUS_TYPE> struct.</param>
+		/// <param name="wrapper">The <see cref="SC_STATUS_TYPE"/> wrapper.</param>
 		/// <returns>The result of the conversion.</returns>
-		public static implicit operator _SC_STATUS_TYPE(SC_STATUS_TYPE a) { return a.Value; }
+		public static implicit operator _SC_STATUS_TYPE(SC_STATUS_TYPE wrapper) { return wrapper.Value; }
 		/// <summary>Returns the hash code for this instance.</summary>
 		/// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
 		public override int GetHashCode()
@@ -499,13 +499,13 @@ namespace DorvoDor
 		/// <summary>Gets the _SC_ENUM_TYPE enum value.</summary>
 		public _SC_ENUM_TYPE Value { get { return _value; } }
 		/// <summary>Performs an implicit conversion from <see cref="_SC_ENUM_TYPE"/> to <see cref="SC_ENUM_TYPE"/>.</summary>
-		/// <param name="a">A.</param>
+		/// <param name="value">The enum value.</param>
 		/// <returns>The result of the conversion.</returns>
-		public static implicit operator SC_ENUM_TYPE(_SC_ENUM_TYPE a) { return new SC_ENUM_TYPE(a); }
+		public static implicit operator SC_ENUM_TYPE(_SC_ENUM_TYPE value) { return new SC_ENUM_TYPE(value); }
 		/// <summary>Performs an implicit conversion from <see cref="SC_ENUM_TYPE"/> to <see cref="_SC_ENUM_TYPE"/>.</summary>
-		/// <param name="a">The ITypedef<_SC_ENUM_TYPE> struct.</param>
+		/// <param name="wrapper">The <see cref="SC_ENUM_TYPE"/> wrapper.</param>
 		/// <returns>The result of the conversion.</returns>
-		public static implicit operator _SC_ENUM_TYPE(SC_ENUM_TYPE a) { return a.Value; }
+		public static implicit operator _SC_ENUM_TYPE(SC_ENUM_TYPE wrapper) { return wrapper.Value; }
 		/// <summary>Returns the hash code for this instance.</summary>
 		/// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
 		public override int GetHashCode()
