@@ -797,7 +797,7 @@ namespace DorvoDor
 		/// <returns>The result of the conversion.</returns>
 		public static implicit operator sram_inventory(Internal.sram_inventory value) { return new sram_inventory(value); }
 		/// <summary>Performs an implicit conversion from <see cref="IntPtr"/> to <see cref="sram_inventory"/>.</summary>
-		/// <param name="value">The Internal.sram_inventory struct instance.</param>
+		/// <param name="value">The address of the Internal.sram_inventory struct instance.</param>
 		/// <returns>The result of the conversion.</returns>
 		public static implicit operator sram_inventory(IntPtr value) { return new sram_inventory(value); }
 		
